@@ -142,6 +142,7 @@ namespace BrilaLio.Pages.Home
                 LigacaoAtiva lig = new LigacaoAtiva(this.phone, l);
                 lig.Margin = new Padding(4, 2, 4, 2);
                 this.PanelAtivas.Controls.Add(lig);
+                this.lbAtivas.Visible = true;
             }
         }
 

@@ -1,0 +1,8 @@
+namespace BrilaLio.Class
+{
+    public class Classificacao
+    {
+        public string id { get; set; }
+        public string nome { get; set; }
+    }
+}
