@@ -160,6 +160,8 @@ namespace BrilaLio
                 return;
             }
             if (Program.configuracoes.user.modo == User.MODO_FILAUNICA) phone.RemoveAgente();
+            // Sob Mono, o ícone com um balão ainda aberto derruba o programa na saída.
+            notifyIcon1.Visible = false;
         }
     }
 }

@@ -50,9 +50,7 @@ namespace BrilaLio.Tests
 
         public static void Fecha()
         {
-            // O balão do ícone, se ficar aberto, é fechado pelo finalizador quando a tela já não existe.
-            Program.mainform.notifyIcon1.Visible = false;
-            Program.mainform.Dispose();
+            if (!Program.mainform.IsDisposed) Program.mainform.Close();
             Application.DoEvents();
         }
 
