@@ -6,4 +6,5 @@ cd "$(dirname "$0")"
 dotnet build BrilaLio.slnx -nologo -v q
 (sleep 2 && cd src/bin/Debug/net48 && exec mono BrilaLio.exe) &
 cd stubs/WellaliaServidor/bin/Debug/net48
-exec mono WellaliaServidor.exe
+mono WellaliaServidor.exe
+kill %1 2>/dev/null || true
