@@ -53,7 +53,7 @@ namespace BrilaLio.Pages.Home
             this.label1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.label1.Location = new System.Drawing.Point(-1, 428);
             this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(48, 18);
+            this.label1.Size = new System.Drawing.Size(48, 21);
             this.label1.TabIndex = 46;
             this.label1.Text = "Total:";
             // 
@@ -62,7 +62,7 @@ namespace BrilaLio.Pages.Home
             this.lbTotal.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.lbTotal.Location = new System.Drawing.Point(40, 428);
             this.lbTotal.Name = "lbTotal";
-            this.lbTotal.Size = new System.Drawing.Size(231, 18);
+            this.lbTotal.Size = new System.Drawing.Size(231, 21);
             this.lbTotal.TabIndex = 47;
             this.lbTotal.Text = "0";
             // 
