@@ -81,7 +81,7 @@ namespace BrilaLio
             // handler. Each call still re-syncs t from callstable.
             if (callDurationTimer == null)
             {
-                callDurationTimer = new Timer();
+                callDurationTimer = new Timer(this.components);
                 callDurationTimer.Tick += new EventHandler(OnCallDurationTimerEvent);
                 callDurationTimer.Interval = 1000;
             }

@@ -141,6 +141,11 @@ namespace BrilaLio.Class
         }
         public static void NotificarFinalDaSessao()
         {
+            //Sem o horário do servidor no início, a sessão não começou
+            if (Timer == null)
+            {
+                return;
+            }
             Timer.Stop();
             
             double horas = Timer.Elapsed.TotalHours;

@@ -140,7 +140,7 @@ namespace BrilaLio.Class
         {
             try
             {
-                if (e.agente.ramal == null) return;
+                if (e.agente?.ramal == null) return;
                 if (e.agente.ramal.Equals(Program.configuracoes.user.ramal))
                 {
                     AgenteRemovido?.Invoke(this, e);
@@ -215,6 +215,7 @@ namespace BrilaLio.Class
                         ok = false;
                         lig = new Ligacao();
                         lig.callid = e.uniqueid;
+                        lig.calldate = DateTime.Now;
                         Console.WriteLine("Caiu aqui, bosta...!!!");
                     }
                     lig.callend = DateTime.Now;
@@ -235,8 +236,8 @@ namespace BrilaLio.Class
 
 
                     // A hangup for a call that was not being tracked is not put in history, but
-                    // OnFimLigacao still fires with a call that has only callid, callend, duration
-                    // and status filled in.
+                    // OnFimLigacao still fires with a call that has only callid, calldate, callend,
+                    // duration and status (NaoCompletou) filled in.
                     if (ok)
                     {
                         Console.WriteLine("### FIM ### CallID: " + lig.callid + ", De:" + lig.numero + ", Data Inicio:" + lig.calldate + ", Data Falando:" + lig.callstable + ", Data Fim:" + lig.callend + ", Duracao:" + lig.falando + ", Duracao total:" + lig.duracao_total);

@@ -127,8 +127,11 @@ namespace BrilaLio.Class
                     Program.configuracoes.log.Warn("Erro ao obter dados adcionais da ligacao: " + e.Message);
                 }
             }
-            //Adiciona a ligação
-            Ligacoes.Add(lig);
+            //Adiciona a ligação, se ela ainda não está na lista
+            if (!Ligacoes.Contains(lig))
+            {
+                Ligacoes.Add(lig);
+            }
         }
 
         private void OnLineSwiched(int LineId)
@@ -220,13 +223,13 @@ namespace BrilaLio.Class
             try
             {
                 // Removes every call with this conn id. After RemoveAt the next item shifts into
-                // index i and the loop still increments, so two matches in a row leave the second
-                // one in the list.
+                // index i, so i steps back to check it too.
                 for (int i = 0; i < Ligacoes.Count; i++)
                 {
                     if (Ligacoes[i].connid == connid)
                     {
                         Ligacoes.RemoveAt(i);
+                        i--;
                     }
                 }
             }

@@ -73,9 +73,11 @@ namespace BrilaLio.Componentes
             int vsbWidth = SystemInformation.VerticalScrollBarWidth;
             base.OnControlAdded(e);
             this.SuspendLayout();
-            // Every new child gets the full width minus scroll bar, whatever the flow direction or
-            // ForceAutoresizeOfControls.
-            e.Control.Width = this.ClientSize.Width - vsbWidth;
+            // In a top-down or bottom-up flow a new child gets the full width minus scroll bar, under
+            // the same rule as OnSizeChanged.
+            if ((this.FlowDirection == FlowDirection.TopDown || this.FlowDirection == FlowDirection.BottomUp)
+                && (this.ForceAutoresizeOfControls || e.Control.AutoSize == true))
+                e.Control.Width = this.ClientSize.Width - vsbWidth;
             this.ResumeLayout();
         }
 

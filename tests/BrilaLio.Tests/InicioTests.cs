@@ -67,14 +67,19 @@ namespace BrilaLio.Tests
                 ImagedComboBox filtro = Controle<ImagedComboBox>("cbStatus", pagina);
                 // Recebidas, Não atendidas, Efetuadas, Não completadas, Todas
                 string[][] esperado = { new[] { "0", "1" }, new[] { "1" }, new[] { "2", "3", "4" }, new[] { "3" }, new[] { "0", "1", "2", "3", "4" } };
+                StackPanel painel = Controle<StackPanel>("PanelAtivas", pagina);
                 for (int escolha = 0; escolha < esperado.Length; escolha++)
                 {
+                    List<Historico> anteriores = painel.Controls.OfType<Historico>().ToList();
                     filtro.SelectedIndex = (escolha + 1) % 5;
-                    IEnumerable<string> linhas = Controle<StackPanel>("PanelAtivas", pagina).Controls.OfType<Historico>()
-                        .Select(h => Campo<Ligacao>(h, "ligacao").callid);
+                    Assert.All(anteriores, h => Assert.True(h.IsDisposed));
+                    IEnumerable<string> linhas = painel.Controls.OfType<Historico>().Select(h => Campo<Ligacao>(h, "ligacao").callid);
                     Assert.Equal(esperado[escolha], linhas.OrderBy(c => c));
                     Assert.Equal("" + esperado[escolha].Length, Texto("lbTotal", pagina));
                 }
+                List<Historico> todas = painel.Controls.OfType<Historico>().ToList();
+                pagina.UpdateHistorico();
+                Assert.All(todas, h => Assert.True(h.IsDisposed));
             }
             finally
             {

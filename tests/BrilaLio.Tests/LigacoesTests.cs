@@ -121,8 +121,11 @@ namespace BrilaLio.Tests
             Espera(() => Linhas().Count == 1);
             servidor.Comando("atender 4001");
             Espera(() => Linhas()[0].getLigacao().status == "Ativa");
-            Clica("btDesligar", Linhas()[0]);
+            LigacaoAtiva linha = Linhas()[0];
+            Espera(() => Campo<System.Windows.Forms.Timer>(linha, "callDurationTimer")?.Enabled == true);
+            Clica("btDesligar", linha);
             Espera(() => Linhas().Count == 0);
+            Assert.False(Campo<System.Windows.Forms.Timer>(linha, "callDurationTimer").Enabled);
             Ligacao atendida = phone.getHistorico().Last();
             Assert.Equal("Finalizada", atendida.status);
             Assert.Matches(@"^\d\d:\d\d:\d\d$", atendida.falando);
@@ -178,6 +181,7 @@ namespace BrilaLio.Tests
             menu.Close();
             Espera(() => etiquetas.Controls.Count == 1);
             Assert.Equal("suporte", Texto("lbFila", etiquetas.Controls[0]));
+            Control etiqueta = etiquetas.Controls[0];
             Clica("btAddFila", inicio);
             Assert.Equal(new[] { "vendas" }, menu.Items.Cast<ToolStripItem>().Select(i => i.Text));
             menu.Close();
@@ -185,6 +189,7 @@ namespace BrilaLio.Tests
             ((TAGfila)etiquetas.Controls[0]).btExcluir.PerformClick();
             Espera(() => etiquetas.Controls.Count == 0);
             Assert.Empty(Program.configuracoes.user.logado);
+            Assert.True(etiqueta.IsDisposed);
 
             phone.PausaAgente("Almoço");
             Espera(() => Program.configuracoes.user.status == User.PAUSA);

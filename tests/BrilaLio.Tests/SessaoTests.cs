@@ -62,6 +62,24 @@ namespace BrilaLio.Tests
         }
 
         [Fact]
+        public void SessaoIniciadaSemHorarioDoServidorTerminaSemErro()
+        {
+            IniciaServidor();
+            ParaServidor();
+            try
+            {
+                Program.configuracoes = new Configuracoes();
+                ControladorTempoSessao.Timer = null;
+                ControladorTempoSessao.NotificarInicioDaSessao(Agente("sem.horario." + Guid.NewGuid()));
+                ControladorTempoSessao.NotificarFinalDaSessao();
+            }
+            finally
+            {
+                IniciaServidor();
+            }
+        }
+
+        [Fact]
         public void RegistroNoDiscoECifrado()
         {
             IniciaServidor();

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using BrilaLio.Class;
 
@@ -36,7 +37,7 @@ namespace BrilaLio.Pages.Home
 
             Componentes.ComboBoxItem item = (Componentes.ComboBoxItem)((Componentes.ImagedComboBox)sender).SelectedItem;
 
-            foreach (Control t in this.PanelAtivas.Controls)
+            foreach (Control t in this.PanelAtivas.Controls.Cast<Control>().ToList())
             {
                 // Clear does not dispose removed controls, so entries are disposed first.
                 t.Dispose();
@@ -66,7 +67,7 @@ namespace BrilaLio.Pages.Home
         public void UpdateHistorico()
         {
             
-            foreach (Control t in this.PanelAtivas.Controls)
+            foreach (Control t in this.PanelAtivas.Controls.Cast<Control>().ToList())
             {
                 t.Dispose();
             }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using BrilaLio.Class;
 using BrilaLio.Componentes;
@@ -42,6 +43,10 @@ namespace BrilaLio.Pages.Home
 
         public void LoadFilas()
         {
+            foreach (Control t in panelFilas.Controls.Cast<Control>().ToList())
+            {
+                t.Dispose();
+            }
             panelFilas.Controls.Clear();
             foreach (Fila f in this.usuario.logado)
             {
@@ -90,7 +95,7 @@ namespace BrilaLio.Pages.Home
         public void LoadLigacoes()
         {
 
-            foreach (Control t in this.PanelAtivas.Controls)
+            foreach (Control t in this.PanelAtivas.Controls.Cast<Control>().ToList())
             {
                 t.Dispose();
             }
