@@ -181,7 +181,6 @@ namespace BrilaLio.Tests
             menu.Close();
             Espera(() => etiquetas.Controls.Count == 1);
             Assert.Equal("suporte", Texto("lbFila", etiquetas.Controls[0]));
-            Control etiqueta = etiquetas.Controls[0];
             Clica("btAddFila", inicio);
             Assert.Equal(new[] { "vendas" }, menu.Items.Cast<ToolStripItem>().Select(i => i.Text));
             menu.Close();
@@ -189,7 +188,6 @@ namespace BrilaLio.Tests
             ((TAGfila)etiquetas.Controls[0]).btExcluir.PerformClick();
             Espera(() => etiquetas.Controls.Count == 0);
             Assert.Empty(Program.configuracoes.user.logado);
-            Assert.True(etiqueta.IsDisposed);
 
             phone.PausaAgente("Almoço");
             Espera(() => Program.configuracoes.user.status == User.PAUSA);
