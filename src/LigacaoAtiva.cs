@@ -89,7 +89,7 @@ namespace BrilaLio
             // Rounds the elapsed time since callstable down to whole seconds and keeps only the
             // hours-of-day part, so 1 day 2:03:04.5 becomes 02:03:04. callstable must hold a value
             // here.
-            t = TimeSpan.Parse((DateTime.Now - (DateTime) ligacao.callstable).ToString(@"hh\:mm\:ss"));
+            t = TimeSpan.Parse((DateTime.Now - ligacao.callstable).ToString(@"hh\:mm\:ss"));
             callDurationTimer.Start();
         }
 

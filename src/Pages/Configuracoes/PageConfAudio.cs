@@ -7,7 +7,7 @@ namespace BrilaLio.Pages.Configuracoes
 {
     public class PageConfAudio : UserControl
     {
-        private IContainer components = (IContainer)null;
+        private IContainer components = null;
         private Label label1;
         private Label lbHome;
         private Panel panel3;
@@ -91,8 +91,8 @@ namespace BrilaLio.Pages.Configuracoes
             this.lbHome.TabIndex = 31;
             this.lbHome.Text = "Definições de áudio";
             this.lbHome.TextAlign = ContentAlignment.MiddleLeft;
-            this.panel3.Controls.Add((Control)this.RbRingSim);
-            this.panel3.Controls.Add((Control)this.RbRinfNao);
+            this.panel3.Controls.Add(this.RbRingSim);
+            this.panel3.Controls.Add(this.RbRinfNao);
             this.panel3.Location = new Point(8, 61);
             this.panel3.Margin = new Padding(4, 5, 4, 5);
             this.panel3.Name = "panel3";
@@ -159,9 +159,9 @@ namespace BrilaLio.Pages.Configuracoes
             this.cbRing.FormattingEnabled = true;
             this.cbRing.Items.AddRange(new object[3]
             {
-        (object) "Acima de todas as janelas",
-        (object) "Normal",
-        (object) "Sem popup"
+        "Acima de todas as janelas",
+        "Normal",
+        "Sem popup"
             });
             this.cbRing.Location = new Point(8, 185);
             this.cbRing.Name = "cbRing";
@@ -198,9 +198,9 @@ namespace BrilaLio.Pages.Configuracoes
             this.cbMic.FormattingEnabled = true;
             this.cbMic.Items.AddRange(new object[3]
             {
-        (object) "Acima de todas as janelas",
-        (object) "Normal",
-        (object) "Sem popup"
+        "Acima de todas as janelas",
+        "Normal",
+        "Sem popup"
             });
             this.cbMic.Location = new Point(8, 305);
             this.cbMic.Name = "cbMic";
@@ -221,9 +221,9 @@ namespace BrilaLio.Pages.Configuracoes
             this.cbSaida.FormattingEnabled = true;
             this.cbSaida.Items.AddRange(new object[3]
             {
-        (object) "Acima de todas as janelas",
-        (object) "Normal",
-        (object) "Sem popup"
+        "Acima de todas as janelas",
+        "Normal",
+        "Sem popup"
             });
             this.cbSaida.Location = new Point(8, 367);
             this.cbSaida.Name = "cbSaida";
@@ -240,7 +240,7 @@ namespace BrilaLio.Pages.Configuracoes
             this.btSalvar.UseVisualStyleBackColor = true;
             this.btStop.Font = new Font("Segoe UI", 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
             this.btStop.ForeColor = Color.Black;
-            this.btStop.Image = (Image)Resources.Stop_18;
+            this.btStop.Image = Resources.Stop_18;
             this.btStop.Location = new Point(288, 243);
             this.btStop.Margin = new Padding(3, 10, 3, 3);
             this.btStop.Name = "btStop";
@@ -249,7 +249,7 @@ namespace BrilaLio.Pages.Configuracoes
             this.btStop.UseVisualStyleBackColor = true;
             this.btPlay.Font = new Font("Segoe UI", 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
             this.btPlay.ForeColor = Color.Black;
-            this.btPlay.Image = (Image)Resources.Play_18;
+            this.btPlay.Image = Resources.Play_18;
             this.btPlay.Location = new Point(326, 243);
             this.btPlay.Margin = new Padding(3, 10, 3, 3);
             this.btPlay.Name = "btPlay";
@@ -260,23 +260,23 @@ namespace BrilaLio.Pages.Configuracoes
             this.AutoScaleMode = AutoScaleMode.Font;
             this.AutoScroll = true;
             this.BackColor = Color.FromArgb(50, 50, 50);
-            this.Controls.Add((Control)this.btStop);
-            this.Controls.Add((Control)this.btPlay);
-            this.Controls.Add((Control)this.btSalvar);
-            this.Controls.Add((Control)this.cbSaida);
-            this.Controls.Add((Control)this.label6);
-            this.Controls.Add((Control)this.cbMic);
-            this.Controls.Add((Control)this.label5);
-            this.Controls.Add((Control)this.ringVolume);
-            this.Controls.Add((Control)this.label4);
-            this.Controls.Add((Control)this.cbRing);
-            this.Controls.Add((Control)this.label3);
-            this.Controls.Add((Control)this.btTrocaRing);
-            this.Controls.Add((Control)this.tfRing);
-            this.Controls.Add((Control)this.label2);
-            this.Controls.Add((Control)this.panel3);
-            this.Controls.Add((Control)this.lbHome);
-            this.Controls.Add((Control)this.label1);
+            this.Controls.Add(this.btStop);
+            this.Controls.Add(this.btPlay);
+            this.Controls.Add(this.btSalvar);
+            this.Controls.Add(this.cbSaida);
+            this.Controls.Add(this.label6);
+            this.Controls.Add(this.cbMic);
+            this.Controls.Add(this.label5);
+            this.Controls.Add(this.ringVolume);
+            this.Controls.Add(this.label4);
+            this.Controls.Add(this.cbRing);
+            this.Controls.Add(this.label3);
+            this.Controls.Add(this.btTrocaRing);
+            this.Controls.Add(this.tfRing);
+            this.Controls.Add(this.label2);
+            this.Controls.Add(this.panel3);
+            this.Controls.Add(this.lbHome);
+            this.Controls.Add(this.label1);
             this.Font = new Font("Segoe UI", 12f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
             this.ForeColor = Color.White;
             this.Margin = new Padding(4, 5, 4, 5);

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using BrilaLio.Properties;
 
 namespace BrilaLio.Pages.Configuracoes
 {
@@ -11,7 +10,7 @@ namespace BrilaLio.Pages.Configuracoes
     /// </summary>
     public class PageConfAvancadas : UserControl
     {
-        private IContainer components = (IContainer)null;
+        private IContainer components = null;
         private Label lbHome;
         private Label label1;
         private Panel panel3;
@@ -76,8 +75,8 @@ namespace BrilaLio.Pages.Configuracoes
             this.label1.Size = new Size(165, 21);
             this.label1.TabIndex = 33;
             this.label1.Text = "Cancelamento de eco?";
-            this.panel3.Controls.Add((Control)this.RbEcoSim);
-            this.panel3.Controls.Add((Control)this.RbEcoNao);
+            this.panel3.Controls.Add(this.RbEcoSim);
+            this.panel3.Controls.Add(this.RbEcoNao);
             this.panel3.Location = new Point(8, 61);
             this.panel3.Margin = new Padding(4, 5, 4, 5);
             this.panel3.Name = "panel3";
@@ -111,8 +110,8 @@ namespace BrilaLio.Pages.Configuracoes
             this.label2.Size = new Size(139, 21);
             this.label2.TabIndex = 40;
             this.label2.Text = "Redução de ruído?";
-            this.panel1.Controls.Add((Control)this.rbRuidoSim);
-            this.panel1.Controls.Add((Control)this.rbRuidoNao);
+            this.panel1.Controls.Add(this.rbRuidoSim);
+            this.panel1.Controls.Add(this.rbRuidoNao);
             this.panel1.Location = new Point(8, 122);
             this.panel1.Margin = new Padding(4, 5, 4, 5);
             this.panel1.Name = "panel1";
@@ -146,8 +145,8 @@ namespace BrilaLio.Pages.Configuracoes
             this.label3.Size = new Size(98, 21);
             this.label3.TabIndex = 42;
             this.label3.Text = "Auto ganho?";
-            this.panel2.Controls.Add((Control)this.rbGanhoSim);
-            this.panel2.Controls.Add((Control)this.rbGanhoNao);
+            this.panel2.Controls.Add(this.rbGanhoSim);
+            this.panel2.Controls.Add(this.rbGanhoNao);
             this.panel2.Location = new Point(8, 183);
             this.panel2.Margin = new Padding(4, 5, 4, 5);
             this.panel2.Name = "panel2";
@@ -188,14 +187,14 @@ namespace BrilaLio.Pages.Configuracoes
             this.AutoScaleMode = AutoScaleMode.Font;
             this.AutoScroll = true;
             this.BackColor = Color.FromArgb(50, 50, 50);
-            this.Controls.Add((Control)this.btSalvar);
-            this.Controls.Add((Control)this.panel2);
-            this.Controls.Add((Control)this.label3);
-            this.Controls.Add((Control)this.panel1);
-            this.Controls.Add((Control)this.label2);
-            this.Controls.Add((Control)this.panel3);
-            this.Controls.Add((Control)this.label1);
-            this.Controls.Add((Control)this.lbHome);
+            this.Controls.Add(this.btSalvar);
+            this.Controls.Add(this.panel2);
+            this.Controls.Add(this.label3);
+            this.Controls.Add(this.panel1);
+            this.Controls.Add(this.label2);
+            this.Controls.Add(this.panel3);
+            this.Controls.Add(this.label1);
+            this.Controls.Add(this.lbHome);
             this.Font = new Font("Segoe UI", 12f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
             this.ForeColor = Color.White;
             this.Margin = new Padding(4, 5, 4, 5);

@@ -77,7 +77,7 @@ namespace BrilaLio.Pages.Home
             {
                 ToolStripMenuItem menu = new ToolStripMenuItem();
                 menu.Text = f.fila;
-                menu.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(37)))), ((int)(((byte)(37)))), ((int)(((byte)(37)))));
+                menu.BackColor = System.Drawing.Color.FromArgb(37, 37, 37);
                 menu.ForeColor = System.Drawing.Color.White;
                 menu.Size = new System.Drawing.Size(127, 22);
                 menu.Click += (object sender, System.EventArgs e) => {

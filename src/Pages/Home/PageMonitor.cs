@@ -68,7 +68,7 @@ namespace BrilaLio.Pages.Home
                 // 702-wide panel and leaves room for its scrollbar.
                 control.Size = new Size(600, 116);
                 control.Padding = new Padding(0, 0, 6, 0);
-                PanelAtivas.Controls.Add((Control)control);
+                PanelAtivas.Controls.Add(control);
             }
             this.Invalidate();
             this.Update();
@@ -99,7 +99,7 @@ namespace BrilaLio.Pages.Home
             this.AutoScaleDimensions = new SizeF(6f, 13f);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = Color.FromArgb(43, 43, 43);
-            this.Controls.Add((Control)this.PanelAtivas);
+            this.Controls.Add(this.PanelAtivas);
             this.Name = "PageMonitor";
             this.Size = new Size(708, 318);
             this.Load += new EventHandler(this.PageMonitor_Load);
