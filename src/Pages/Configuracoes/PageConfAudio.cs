@@ -12,11 +12,11 @@ namespace BrilaLio.Pages.Configuracoes
         private Label lbHome;
         private Panel panel3;
         /// <summary>
-        /// Starts checked. RbRingSim and RbRinfNao sit alone in panel3, so they form their own
+        /// Starts checked. RbRingSim and RbRingNao sit alone in panel3, so they form their own
         /// exclusive group.
         /// </summary>
         private RadioButton RbRingSim;
-        private RadioButton RbRinfNao;
+        private RadioButton RbRingNao;
         private Label label2;
         /// <summary>
         /// Disabled, so the ring file path cannot be typed in.
@@ -56,7 +56,7 @@ namespace BrilaLio.Pages.Configuracoes
             this.lbHome = new Label();
             this.panel3 = new Panel();
             this.RbRingSim = new RadioButton();
-            this.RbRinfNao = new RadioButton();
+            this.RbRingNao = new RadioButton();
             this.label2 = new Label();
             this.tfRing = new TextBox();
             this.btTrocaRing = new Button();
@@ -92,7 +92,7 @@ namespace BrilaLio.Pages.Configuracoes
             this.lbHome.Text = "Definições de áudio";
             this.lbHome.TextAlign = ContentAlignment.MiddleLeft;
             this.panel3.Controls.Add(this.RbRingSim);
-            this.panel3.Controls.Add(this.RbRinfNao);
+            this.panel3.Controls.Add(this.RbRingNao);
             this.panel3.Location = new Point(8, 61);
             this.panel3.Margin = new Padding(4, 5, 4, 5);
             this.panel3.Name = "panel3";
@@ -110,16 +110,16 @@ namespace BrilaLio.Pages.Configuracoes
             this.RbRingSim.TabStop = true;
             this.RbRingSim.Text = "Sim";
             this.RbRingSim.UseVisualStyleBackColor = true;
-            this.RbRinfNao.AutoSize = true;
-            this.RbRinfNao.Font = new Font("Segoe UI", 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-            this.RbRinfNao.ForeColor = Color.White;
-            this.RbRinfNao.Location = new Point(55, 5);
-            this.RbRinfNao.Margin = new Padding(4, 5, 4, 5);
-            this.RbRinfNao.Name = "RbRinfNao";
-            this.RbRinfNao.Size = new Size(51, 21);
-            this.RbRinfNao.TabIndex = 15;
-            this.RbRinfNao.Text = "Não";
-            this.RbRinfNao.UseVisualStyleBackColor = true;
+            this.RbRingNao.AutoSize = true;
+            this.RbRingNao.Font = new Font("Segoe UI", 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+            this.RbRingNao.ForeColor = Color.White;
+            this.RbRingNao.Location = new Point(55, 5);
+            this.RbRingNao.Margin = new Padding(4, 5, 4, 5);
+            this.RbRingNao.Name = "RbRingNao";
+            this.RbRingNao.Size = new Size(51, 21);
+            this.RbRingNao.TabIndex = 15;
+            this.RbRingNao.Text = "Não";
+            this.RbRingNao.UseVisualStyleBackColor = true;
             this.label2.AutoSize = true;
             this.label2.Location = new Point(4, 96);
             this.label2.Margin = new Padding(3);

@@ -46,7 +46,7 @@ namespace BrilaLio.Pages.Home
             this.cbStatus.Name = "cbStatus";
             this.cbStatus.Size = new System.Drawing.Size(224, 30);
             this.cbStatus.TabIndex = 45;
-            this.cbStatus.SelectedIndexChanged += new System.EventHandler(this.cbStatus_SelectedValueChanged);
+            this.cbStatus.SelectedIndexChanged += new System.EventHandler(this.cbStatus_SelectedIndexChanged);
             // 
             // label1
             // 

@@ -32,7 +32,7 @@ namespace BrilaLio.Pages.Home
             UpdateHistorico();
         } 
         
-        private void cbStatus_SelectedValueChanged(object sender, EventArgs e)
+        private void cbStatus_SelectedIndexChanged(object sender, EventArgs e)
         {
 
             Componentes.ComboBoxItem item = (Componentes.ComboBoxItem)((Componentes.ImagedComboBox)sender).SelectedItem;

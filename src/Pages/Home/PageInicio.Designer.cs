@@ -208,7 +208,7 @@ namespace BrilaLio.Pages.Home
             this.btAddFila.Size = new System.Drawing.Size(26, 29);
             this.btAddFila.TabIndex = 50;
             this.btAddFila.UseVisualStyleBackColor = true;
-            this.btAddFila.Click += new System.EventHandler(this.button1_Click);
+            this.btAddFila.Click += new System.EventHandler(this.btAddFila_Click);
             // 
             // MenuFilas
             // 

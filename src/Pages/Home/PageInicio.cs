@@ -121,7 +121,7 @@ namespace BrilaLio.Pages.Home
         {
             // Set to true when an entry with the same callid already exists. A new entry is added
             // only while it stays false.
-            bool novaChamada = false;
+            bool chamadaExistente = false;
             if (this.PanelAtivas.Controls.Count > 0)
             {
                 foreach (Control t in this.PanelAtivas.Controls)
@@ -134,7 +134,7 @@ namespace BrilaLio.Pages.Home
                         if (u.getLigacao().callid.Equals(l.callid))
                         {
 
-                            novaChamada = true;
+                            chamadaExistente = true;
                             u.setLigacao(l);
                             u.UpdateUI();
                         }
@@ -142,7 +142,7 @@ namespace BrilaLio.Pages.Home
                 }
             }
 
-            if (!novaChamada)
+            if (!chamadaExistente)
             {
                 LigacaoAtiva lig = new LigacaoAtiva(this.phone, l);
                 lig.Margin = new Padding(4, 2, 4, 2);
@@ -184,7 +184,7 @@ namespace BrilaLio.Pages.Home
         {
             
         }
-        private void button1_Click(object sender, EventArgs e)
+        private void btAddFila_Click(object sender, EventArgs e)
         {
             //Valida se o agente esta em pausa
             if (Program.configuracoes.user.status == User.PAUSA)
