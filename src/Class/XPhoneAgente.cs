@@ -189,9 +189,8 @@ namespace BrilaLio.Class
                         lig.sentido = "Sainte";
                         lig.numero = e.exten;
                         lig.canal = e.channel;
-                        Ligacao l = this.AddOrUpdateLigacao(lig);
                         LigacaoEvento evt = new LigacaoEvento();
-                        evt.ligacao = l;
+                        evt.ligacao = this.AddOrUpdateLigacao(lig);
                         OnNovaLigacao?.Invoke(this, evt);
                     }
                 }
@@ -302,14 +301,12 @@ namespace BrilaLio.Class
                         lig.callstable = DateTime.Now;
                         lig.status = "Ativa";
                         lig.falando = "00:00:00";
-                        Ligacao l = AddOrUpdateLigacao(lig);
-                        evt.ligacao = l;
+                        evt.ligacao = AddOrUpdateLigacao(lig);
                         OnLigacaoCompletou?.Invoke(this, evt);
                     }
                     else
                     {
-                        Ligacao l = AddOrUpdateLigacao(lig);
-                        evt.ligacao = l;
+                        evt.ligacao = AddOrUpdateLigacao(lig);
                         OnNovaLigacao?.Invoke(this, evt);
                     }
                 }
